@@ -1,0 +1,137 @@
+namespace ObneTra.MtConnect_1_2 {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbsTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbsTimeSeriesTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LinearForceTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FillLevelTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ElectricalEnergyTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ConcentrationTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViscosityTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ConductivityTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResistanceTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SoundPressureTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FlowTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(StrainTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PowerFactorTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AccumulatedTimeTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TiltTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DisplacementTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WattageTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PathPositionTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TorqueTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PressureTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WattTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VoltageTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VoltsTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FrequencyTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LoadTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TemperatureTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AngleTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RotaryVelocityTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SpindleSpeedTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AxisFeedrateTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PathFeedrateTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AngularVelocityTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AngularAccelerationTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AccelerationTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VelocityTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PositionTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GlobalPositionTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AmperageTimeSeriesType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LinearForceType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FillLevelType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ElectricalEnergyType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ConcentrationType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViscosityType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ConductivityType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResistanceType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SoundPressureType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FlowType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(StrainType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PowerFactorType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AccumulatedTimeType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TiltType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DisplacementType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WattageType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PathPositionType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TorqueType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PressureType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WattType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VoltageType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VoltsType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FrequencyType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LoadType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TemperatureType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AngleType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RotaryVelocityType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SpindleSpeedType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AxisFeedrateType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PathFeedrateType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AngularVelocityType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AngularAccelerationType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AccelerationType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VelocityType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PositionType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GlobalPositionType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AmperageType))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:mtconnect.org:MTConnectStreams:1.2")]
+    public abstract class SampleType : ResultType {
+        
+        private string sampleRateField;
+        
+        private string statisticField;
+        
+        private float durationField;
+
+        private bool durationFieldSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string sampleRate {
+            get {
+                return this.sampleRateField;
+            }
+            set {
+                this.sampleRateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string statistic {
+            get {
+                return this.statisticField;
+            }
+            set {
+                this.statisticField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public float duration {
+            get {
+                return this.durationField;
+            }
+            set {
+                this.durationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool durationSpecified {
+            get {
+                return this.durationFieldSpecified;
+            }
+            set {
+                this.durationFieldSpecified = value;
+            }
+        }
+    }
+}
