@@ -36,7 +36,7 @@ namespace ObneTra
             device_1_3_N = null;
             device_1_4_N = null;
             device_1_5_N = null;
-            versione = "";
+            this.versione = "";
             error = "";
             bool trovato = true;
             bool tutto_ok = false;
