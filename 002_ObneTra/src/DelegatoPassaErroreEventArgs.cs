@@ -2,6 +2,8 @@ using System;
 
 namespace ObneTra
 {
+    public delegate void DelegatoPassaErrore(object sender, DelegatoPassaErroreEventArgs e);
+
     public class DelegatoPassaErroreEventArgs : EventArgs
     {
         private Boolean errore = false;

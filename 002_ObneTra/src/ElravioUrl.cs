@@ -2,6 +2,8 @@ using System;
 
 namespace ObneTra
 {
+    public delegate void CambiaBoleano(object sender, CambiaBoleanoEventArgs e);
+
     public class CambiaBoleanoEventArgs : EventArgs
     {
         private bool bValore;
