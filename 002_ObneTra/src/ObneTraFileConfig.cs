@@ -601,7 +601,7 @@ namespace ObneTra
                 {
                     if (server != null)
                     {
-                        if (server.address.Trim().Length > 0 || server.webaddress.Trim().Length > 0)
+                        if (!string.IsNullOrWhiteSpace(server.host))
                         {
                             cta++;
 
