@@ -70,8 +70,6 @@ namespace ObneTra.MtConnect_1_4
         public string manufacturer { get; set; }
         [XmlAttributeAttribute()]
         public string model { get; set; }
-        [XmlAttributeAttribute()]
-        public string serialNumber { get; set; }
         [XmlTextAttribute()]
         public string Value { get; set; }
     }

@@ -59,8 +59,6 @@ namespace ObneTra.MtConnect_1_5
         public string manufacturer { get; set; }
         [XmlAttributeAttribute()]
         public string model { get; set; }
-        [XmlAttributeAttribute()]
-        public string serialNumber { get; set; }
         [XmlTextAttribute()]
         public string Value { get; set; }
     }
