@@ -33,7 +33,7 @@ namespace ObneTra.Tests
         [InlineData(2, 7500 * Math.PI, 75 * Math.PI, 3000 * Math.PI)]
         [InlineData(3, 10400, 104, 10400)]
         [InlineData(4, 15000 / 1.7320508075688772, 150 / 1.7320508075688772, 3000 / 0.866)]
-        [InlineData(5, 5200, 52, 5200)]
+        [InlineData(5, 5600, 56, 6000)]
         public void CalcoliGeometrici_gives_the_same_in_both_forms_for_each_piece_type(int tipo, double volume, double sezione, double laterale)
         {
             double dim2 = tipo == 4 ? 10 : 20;
@@ -96,6 +96,7 @@ namespace ObneTra.Tests
             string cifrato = CryptEncryptAES.EncryptString("Fanuc 0i-MF", key, iv);
             Assert.NotEqual("Fanuc 0i-MF", cifrato);
             Assert.Equal("Fanuc 0i-MF", CryptEncryptAES.DecryptString(cifrato, key, iv));
+            Assert.Equal("Tornio più veloce", CryptEncryptAES.DecryptString(CryptEncryptAES.EncryptString("Tornio più veloce", key, iv), key, iv));
         }
 
         [Fact]

@@ -261,7 +261,7 @@ namespace Bralarex.Function
             double baseInt = base1 - (spessore * 2);
             double altezzaInt = altezza - (spessore * 2);
 
-            Volume = (((base1 * altezza) - (baseInt * altezzaInt)) * lunghezza) / 2;
+            Volume = (((base1 * altezza) - (baseInt * altezzaInt)) * lunghezza) / 2 + spessore * spessore * lunghezza;
 
 
             return Volume;
@@ -452,7 +452,7 @@ namespace Bralarex.Function
             double baseInt = base1 - (spessore * 2);
             double altezzaInt = altezza - (spessore * 2);
 
-            Sezione = (base1 * altezza - baseInt * altezzaInt) / 2;
+            Sezione = (base1 * altezza - baseInt * altezzaInt) / 2 + spessore * spessore;
 
 
             return Sezione;
@@ -656,7 +656,7 @@ namespace Bralarex.Function
             slEst = 2 * (base1 + altezza) * lunghezza;
             slInt = 2 * (baseInt + altezzaInt) * lunghezza;
 
-            return (slEst + slInt) / 2;
+            return (slEst + slInt) / 2 + 4 * spessore * lunghezza;
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace Bralarex.Function
             
             CryptoStream cryptoStream = new CryptoStream(memory, encrypter, CryptoStreamMode.Write);
             
-            byte[] encryptedBytes = System.Text.Encoding.ASCII.GetBytes(plainText);
+            byte[] encryptedBytes = System.Text.Encoding.UTF8.GetBytes(plainText);
             cryptoStream.Write(encryptedBytes, 0, encryptedBytes.Length);
             
             cryptoStream.FlushFinalBlock();
@@ -62,7 +62,7 @@ namespace Bralarex.Function
                 cryptoStream2.FlushFinalBlock();           
 
                 byte[] buffer2 = memory2.ToArray();
-                plainText2 = System.Text.Encoding.ASCII.GetString(buffer2, 0, buffer2.Length);
+                plainText2 = System.Text.Encoding.UTF8.GetString(buffer2, 0, buffer2.Length);
             }
             finally
             {
