@@ -88,6 +88,10 @@ namespace ObneTra.Tests
             Assert.DoesNotContain("s3greto", testo);
             Assert.Contains(CriptaObneTra.EncryptData("s3greto"), testo);
             Verifica(Leggi());
+
+            conf.ListaServerInDB[0].webaddress = null;
+            Assert.Throws<NullReferenceException>(() => conf.AggiornaFileConfigXmlAzienda());
+            Verifica(Leggi());
         }
 
         [Fact]

@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -103,6 +105,24 @@ namespace ObneTra.Tests
         }
 
         [Fact]
+        public void Adapter_times_are_UTC_where_the_machine_is_in_another_time_zone()
+        {
+            string tz = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Asia/Kolkata");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                DateTime creato = DateTime.Parse(new MtConnectAdapter_1_2().dataOraOggi, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal);
+                Assert.InRange(DateTime.UtcNow - creato, TimeSpan.Zero, TimeSpan.FromMinutes(1));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", tz);
+                TimeZoneInfo.ClearCachedData();
+            }
+        }
+
+        [Fact]
         public void Data_items_track_their_value()
         {
             ElravioConnectAdapterEvent evento = new ElravioConnectAdapterEvent("exec");
@@ -112,6 +132,9 @@ namespace ObneTra.Tests
             Assert.Equal("exec|ACTIVE", evento.ToString());
             evento.Unavailable();
             Assert.Equal("UNAVAILABLE", evento.Value);
+            evento.Value = null;
+            evento.Value = "READY";
+            Assert.Equal("exec|READY", evento.ToString());
 
             ElravioConnectAdapterSample sample = new ElravioConnectAdapterSample("load");
             sample.Value = 12;

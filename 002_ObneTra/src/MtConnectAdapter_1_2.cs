@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Security;
 
 namespace ObneTra
 {
@@ -52,7 +53,7 @@ namespace ObneTra
 
         public MtConnectAdapter_1_2()
         {
-            DateTime oggi = DateTime.Now;
+            DateTime oggi = DateTime.UtcNow;
             dataOraOggi = oggi.ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss'.'fff'Z'");
         }
 
@@ -69,10 +70,10 @@ namespace ObneTra
             testo = testo + Environment.NewLine;
             testo = testo + "<Devices>";
             testo = testo + Environment.NewLine;
-            testo = testo + "<Device name='" + name + "' uuid='" + uuid + "' id='" + id + "'>";
+            testo = testo + "<Device name='" + SecurityElement.Escape(name) + "' uuid='" + SecurityElement.Escape(uuid) + "' id='" + SecurityElement.Escape(id) + "'>";
             testo = testo + Environment.NewLine;
-            testo = testo + "<Description manufacturer='" + manufacturer + "'";
-            testo = testo + " model ='" + model + "'>" + descrizione + "</Description>";
+            testo = testo + "<Description manufacturer='" + SecurityElement.Escape(manufacturer) + "'";
+            testo = testo + " model ='" + SecurityElement.Escape(model) + "'>" + SecurityElement.Escape(descrizione) + "</Description>";
             testo = testo + Environment.NewLine;
             testo = testo + "<Components>" + Environment.NewLine;
             testo = testo + "<Controller id='cont' name='controller'>" + Environment.NewLine;
@@ -115,7 +116,7 @@ namespace ObneTra
             testo = testo + Environment.NewLine;
             testo = testo + "<Streams>";
             testo = testo + Environment.NewLine;
-            testo = testo + "<DeviceStream name='" + name + "' uuid='" + uuid + "'>";
+            testo = testo + "<DeviceStream name='" + SecurityElement.Escape(name) + "' uuid='" + SecurityElement.Escape(uuid) + "'>";
             testo = testo + Environment.NewLine;
             testo = testo + "<ComponentStream component='Controller' name='controller' componentId='cont'>";
             testo = testo + "<Events>" + Environment.NewLine;

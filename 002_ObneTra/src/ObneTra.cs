@@ -31,7 +31,7 @@ namespace ObneTra
             }
             set
             {
-                if (!mValue.Equals(value))
+                if (!Equals(mValue, value))
                 {
                     mValue = value;
                     mChanged = true;
@@ -40,7 +40,7 @@ namespace ObneTra
         }
         public virtual void Unavailable()
         {
-            mValue = "UNAVAILABLE";
+            Value = "UNAVAILABLE";
         }
         public override string ToString()
         {

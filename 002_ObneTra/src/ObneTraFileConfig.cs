@@ -471,172 +471,178 @@ namespace ObneTra
             
             // Crea il file di configurazione in XML
             XmlTextWriter scriviXml = new XmlTextWriter(nomefile, null);
-            scriviXml.Formatting = Formatting.Indented;
-            scriviXml.WriteStartDocument(false);
-            scriviXml.WriteComment(DateTime.Now.Date.ToString());
-            scriviXml.WriteStartElement("Configuration");
-
-            // Linguaggio
-            scriviXml.WriteStartElement("Language");
-            scriviXml.WriteStartAttribute("value");
-            valore = System.Threading.Thread.CurrentThread.CurrentUICulture.ToString();
-            scriviXml.WriteString(valore);
-            scriviXml.WriteEndAttribute();
-            scriviXml.WriteEndElement();
-
-            // Indirizzi email
-            scriviXml.WriteStartElement("EmailAddresses");
-            scriviXml.WriteEndElement();
-
-            // chkStart
-            scriviXml.WriteStartElement("chkStart");
-            scriviXml.WriteStartAttribute("value");
-            if (controlStartAvvio == true)
-                valore = "true";
-            else
-                valore = "false";
-            scriviXml.WriteString(valore);
-            scriviXml.WriteEndAttribute();
-            scriviXml.WriteEndElement();
-
-            // chkStartService
-            scriviXml.WriteStartElement("chkStartService");
-            scriviXml.WriteStartAttribute("value");
-            if (controlStartAvvioService == true)
-                valore = "true";
-            else
-                valore = "false";
-            scriviXml.WriteString(valore);
-            scriviXml.WriteEndAttribute();
-            scriviXml.WriteEndElement();
-
-
-            //TorvolorCom Account
-            scriviXml.WriteStartElement("TorvolorCom_Account");
-            //username
-            scriviXml.WriteStartAttribute("username");
-            scriviXml.WriteString(torvolorUser);
-            scriviXml.WriteEndAttribute();
-            //password
-            scriviXml.WriteStartAttribute("pwd");
-            torvolorPasswordCriptata = "";
-            if (!string.IsNullOrEmpty(torvolorPassword))
+            try
             {
-                torvolorPasswordCriptata = CriptaObneTra.EncryptData(torvolorPassword);
-            }
-            scriviXml.WriteString(torvolorPasswordCriptata);
-            scriviXml.WriteEndAttribute();
-            //company
-            scriviXml.WriteStartAttribute("company");
-            scriviXml.WriteString(baseCompany);
-            scriviXml.WriteEndAttribute();
-            scriviXml.WriteEndElement();
+                scriviXml.Formatting = Formatting.Indented;
+                scriviXml.WriteStartDocument(false);
+                scriviXml.WriteComment(DateTime.Now.Date.ToString());
+                scriviXml.WriteStartElement("Configuration");
 
-            // Parametri per connettersi ad HUBIOT
-            scriviXml.WriteStartElement("HubIoT");
-            //name
-            scriviXml.WriteStartAttribute("name");
-            scriviXml.WriteString(HubIoTName);
-            scriviXml.WriteEndAttribute();
-            scriviXml.WriteEndElement();
+                // Linguaggio
+                scriviXml.WriteStartElement("Language");
+                scriviXml.WriteStartAttribute("value");
+                valore = System.Threading.Thread.CurrentThread.CurrentUICulture.ToString();
+                scriviXml.WriteString(valore);
+                scriviXml.WriteEndAttribute();
+                scriviXml.WriteEndElement();
+
+                // Indirizzi email
+                scriviXml.WriteStartElement("EmailAddresses");
+                scriviXml.WriteEndElement();
+
+                // chkStart
+                scriviXml.WriteStartElement("chkStart");
+                scriviXml.WriteStartAttribute("value");
+                if (controlStartAvvio == true)
+                    valore = "true";
+                else
+                    valore = "false";
+                scriviXml.WriteString(valore);
+                scriviXml.WriteEndAttribute();
+                scriviXml.WriteEndElement();
+
+                // chkStartService
+                scriviXml.WriteStartElement("chkStartService");
+                scriviXml.WriteStartAttribute("value");
+                if (controlStartAvvioService == true)
+                    valore = "true";
+                else
+                    valore = "false";
+                scriviXml.WriteString(valore);
+                scriviXml.WriteEndAttribute();
+                scriviXml.WriteEndElement();
 
 
-            scriviXml.WriteStartElement("ServersMTConnect");
-            // inserisce la lista di quelli utili
-            if (ListaServerInDB.Count > 0)
-            {
-                int cta = 0;
-                foreach (MtConnectServer server in ListaServerInDB)
+                //TorvolorCom Account
+                scriviXml.WriteStartElement("TorvolorCom_Account");
+                //username
+                scriviXml.WriteStartAttribute("username");
+                scriviXml.WriteString(torvolorUser);
+                scriviXml.WriteEndAttribute();
+                //password
+                scriviXml.WriteStartAttribute("pwd");
+                torvolorPasswordCriptata = "";
+                if (!string.IsNullOrEmpty(torvolorPassword))
                 {
-                    if (server != null)
+                    torvolorPasswordCriptata = CriptaObneTra.EncryptData(torvolorPassword);
+                }
+                scriviXml.WriteString(torvolorPasswordCriptata);
+                scriviXml.WriteEndAttribute();
+                //company
+                scriviXml.WriteStartAttribute("company");
+                scriviXml.WriteString(baseCompany);
+                scriviXml.WriteEndAttribute();
+                scriviXml.WriteEndElement();
+
+                // Parametri per connettersi ad HUBIOT
+                scriviXml.WriteStartElement("HubIoT");
+                //name
+                scriviXml.WriteStartAttribute("name");
+                scriviXml.WriteString(HubIoTName);
+                scriviXml.WriteEndAttribute();
+                scriviXml.WriteEndElement();
+
+
+                scriviXml.WriteStartElement("ServersMTConnect");
+                // inserisce la lista di quelli utili
+                if (ListaServerInDB.Count > 0)
+                {
+                    int cta = 0;
+                    foreach (MtConnectServer server in ListaServerInDB)
                     {
-                        if (server.address.Trim().Length > 0 || server.webaddress.Trim().Length > 0)
+                        if (server != null)
                         {
-                            cta++;
+                            if (server.address.Trim().Length > 0 || server.webaddress.Trim().Length > 0)
+                            {
+                                cta++;
 
-                            //inserisce il server trovato
-                            scriviXml.WriteStartElement("Server");
-                            //counter
-                            scriviXml.WriteStartAttribute("counter");
-                            scriviXml.WriteString(cta.ToString());
-                            scriviXml.WriteEndAttribute();
-                            //name
-                            scriviXml.WriteStartAttribute("name");
-                            scriviXml.WriteString(server.name);
-                            scriviXml.WriteEndAttribute();
-                            //address
-                            scriviXml.WriteStartAttribute("address");
-                            scriviXml.WriteString(server.address.ToString());
-                            scriviXml.WriteEndAttribute();
-                            //webaddress
-                            scriviXml.WriteStartAttribute("webaddress");
-                            scriviXml.WriteString(server.webaddress.ToString());
-                            scriviXml.WriteEndAttribute();
-                            //port
-                            scriviXml.WriteStartAttribute("port");
-                            scriviXml.WriteString(server.port.ToString());
-                            scriviXml.WriteEndAttribute();
+                                //inserisce il server trovato
+                                scriviXml.WriteStartElement("Server");
+                                //counter
+                                scriviXml.WriteStartAttribute("counter");
+                                scriviXml.WriteString(cta.ToString());
+                                scriviXml.WriteEndAttribute();
+                                //name
+                                scriviXml.WriteStartAttribute("name");
+                                scriviXml.WriteString(server.name);
+                                scriviXml.WriteEndAttribute();
+                                //address
+                                scriviXml.WriteStartAttribute("address");
+                                scriviXml.WriteString(server.address.ToString());
+                                scriviXml.WriteEndAttribute();
+                                //webaddress
+                                scriviXml.WriteStartAttribute("webaddress");
+                                scriviXml.WriteString(server.webaddress.ToString());
+                                scriviXml.WriteEndAttribute();
+                                //port
+                                scriviXml.WriteStartAttribute("port");
+                                scriviXml.WriteString(server.port.ToString());
+                                scriviXml.WriteEndAttribute();
 
-                            //Versione del protocollo MTConnect
-                            scriviXml.WriteStartAttribute("versionMtConnect");
-                            scriviXml.WriteString(server.version_mtconnect.ToString());
-                            scriviXml.WriteEndAttribute();
+                                //Versione del protocollo MTConnect
+                                scriviXml.WriteStartAttribute("versionMtConnect");
+                                scriviXml.WriteString(server.version_mtconnect.ToString());
+                                scriviXml.WriteEndAttribute();
 
 
-                            // close node serveMtConnecti
-                            scriviXml.WriteEndElement();
+                                // close node serveMtConnecti
+                                scriviXml.WriteEndElement();
+                            }
                         }
                     }
                 }
-            }
-            // termina la sezione
-            scriviXml.WriteEndElement();
+                // termina la sezione
+                scriviXml.WriteEndElement();
 
-            scriviXml.WriteStartElement("ServersFanuc");
-            // inserisce la lista di quelli utili
-            if (ListaServerInDBFanuc.Count > 0)
-            {
-                int cta = 0;
-                foreach (MtConnectServerFanuc server in ListaServerInDBFanuc)
+                scriviXml.WriteStartElement("ServersFanuc");
+                // inserisce la lista di quelli utili
+                if (ListaServerInDBFanuc.Count > 0)
                 {
-                    if (server != null)
+                    int cta = 0;
+                    foreach (MtConnectServerFanuc server in ListaServerInDBFanuc)
                     {
-                        if (!string.IsNullOrWhiteSpace(server.host))
+                        if (server != null)
                         {
-                            cta++;
+                            if (!string.IsNullOrWhiteSpace(server.host))
+                            {
+                                cta++;
 
-                            //inserisce il server trovato
-                            scriviXml.WriteStartElement("Server");
-                            //counter
-                            scriviXml.WriteStartAttribute("counter");
-                            scriviXml.WriteString(cta.ToString());
-                            scriviXml.WriteEndAttribute();
-                            //name
-                            scriviXml.WriteStartAttribute("name");
-                            scriviXml.WriteString(server.name);
-                            scriviXml.WriteEndAttribute();
-                            //host
-                            scriviXml.WriteStartAttribute("host");
-                            scriviXml.WriteString(server.host.ToString());
-                            scriviXml.WriteEndAttribute();
-                            //port
-                            scriviXml.WriteStartAttribute("port");
-                            scriviXml.WriteString(server.port.ToString());
-                            scriviXml.WriteEndAttribute();
+                                //inserisce il server trovato
+                                scriviXml.WriteStartElement("Server");
+                                //counter
+                                scriviXml.WriteStartAttribute("counter");
+                                scriviXml.WriteString(cta.ToString());
+                                scriviXml.WriteEndAttribute();
+                                //name
+                                scriviXml.WriteStartAttribute("name");
+                                scriviXml.WriteString(server.name);
+                                scriviXml.WriteEndAttribute();
+                                //host
+                                scriviXml.WriteStartAttribute("host");
+                                scriviXml.WriteString(server.host.ToString());
+                                scriviXml.WriteEndAttribute();
+                                //port
+                                scriviXml.WriteStartAttribute("port");
+                                scriviXml.WriteString(server.port.ToString());
+                                scriviXml.WriteEndAttribute();
 
-                            // close node Server
-                            scriviXml.WriteEndElement();
+                                // close node Server
+                                scriviXml.WriteEndElement();
+                            }
                         }
                     }
                 }
+                // termina la sezione
+                scriviXml.WriteEndElement();
+
+
+                scriviXml.WriteEndElement();
+                scriviXml.Flush();
             }
-            // termina la sezione
-            scriviXml.WriteEndElement();
-
-
-            scriviXml.WriteEndElement();
-            scriviXml.Flush();
-            scriviXml.Close();
+            finally
+            {
+                scriviXml.Close();
+            }
         }
 
         //Metodo che aggiorna il file di configurazione comune a tutti gli utenti
@@ -644,6 +650,8 @@ namespace ObneTra
         {
             if (this != null)
             {
+                // Crea il nuovo file accanto al vecchio, che resta se la creazione non riesce
+                CreaFileConfigXml(file_config_app_xml + ".new");
                 try
                 {
                     // Cancella il file di configurazione
@@ -655,8 +663,8 @@ namespace ObneTra
                 }
                 finally
                 {
-                    // Richiama il metodo per crearlo di nuovo
-                    CreaFileConfigXml(file_config_app_xml);
+                    // Mette al suo posto il file appena creato
+                    File.Move(file_config_app_xml + ".new", file_config_app_xml);
                 }
             }
         } // Fine metodo AggiornaFileConfigXml
