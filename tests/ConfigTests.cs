@@ -140,6 +140,14 @@ namespace ObneTra.Tests
             ObneTraFileConfig salvata = null;
             form.Salvataggio += (sender, e) => { salvata = e.Valore; e.Valore.AggiornaFileConfigXmlAzienda(); };
             form.Show();
+            // The service can't be started here: the click shows why in a message box, which the timer closes.
+            string messaggio = null;
+            System.Windows.Forms.Timer chiudi = new System.Windows.Forms.Timer { Interval = 100 };
+            chiudi.Tick += (sender, e) => { foreach (Form aperto in Application.OpenForms) if (aperto != form) { messaggio = aperto.Text; aperto.Close(); break; } };
+            chiudi.Start();
+            ((Button)form.Controls["btnStartService"]).PerformClick();
+            chiudi.Stop();
+            Assert.Equal("Start Service", messaggio);
             form.Close();
             Assert.Same(conf, salvata);
             Verifica(Leggi());

@@ -23,6 +23,10 @@ namespace ObneTra
             {
                 components.Dispose();
             }
+            if (disposing && (rkApp != null))
+            {
+                rkApp.Close();
+            }
             base.Dispose(disposing);
         }
 

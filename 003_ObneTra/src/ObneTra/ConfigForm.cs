@@ -64,9 +64,21 @@ namespace ObneTra
         {
             ServiceController svc = new ServiceController(serviceName);
             TimeSpan timeout = TimeSpan.FromMilliseconds(5000);
-            svc.Start();
-            // Throws a timeout exception if the service is not Running within 5000 ms.
-            svc.WaitForStatus(ServiceControllerStatus.Running, timeout);
+            try
+            {
+                svc.Start();
+                // Throws a timeout exception if the service is not Running within 5000 ms.
+                svc.WaitForStatus(ServiceControllerStatus.Running, timeout);
+            }
+            catch (Exception ex)
+            {
+                // Already running, not installed or too slow: tell the user and keep the form open.
+                MessageBox.Show(ex.Message, btnStartService.Text);
+            }
+            finally
+            {
+                svc.Dispose();
+            }
         }
 
         private void chkAutomaticStartService_CheckedChanged(object sender, EventArgs e)
