@@ -651,7 +651,8 @@ namespace ObneTra
             if (this != null)
             {
                 // Crea il nuovo file accanto al vecchio, che resta se la creazione non riesce
-                CreaFileConfigXml(file_config_app_xml + ".new");
+                string file_nuovo = file_config_app_xml + ".new";
+                CreaFileConfigXml(file_nuovo);
                 try
                 {
                     // Cancella il file di configurazione
@@ -664,7 +665,7 @@ namespace ObneTra
                 finally
                 {
                     // Mette al suo posto il file appena creato
-                    File.Move(file_config_app_xml + ".new", file_config_app_xml);
+                    File.Move(file_nuovo, file_config_app_xml);
                 }
             }
         } // Fine metodo AggiornaFileConfigXml
