@@ -1,7 +1,4 @@
 using System;
-using System.Net.Sockets;
-using System.Web;
-
 
 namespace ObneTra
 {

@@ -1,5 +1,3 @@
-using ObneTra;
-
 namespace ObneTra
 {
     //Questa classe non va tenuta vicino al sorgente di adapter del singolo Adapter.

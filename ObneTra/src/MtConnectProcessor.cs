@@ -105,7 +105,7 @@ namespace ObneTra
             }
             catch (System.Exception ex)
             {
-                error = error + ex.Message.ToString() + Environment.NewLine;
+                error = error + ex.Message + Environment.NewLine;
                 return false;
             }
         }
@@ -129,7 +129,7 @@ namespace ObneTra
             }
             catch (System.Exception ex)
             {
-                error = error + ex.Message.ToString() + Environment.NewLine;
+                error = error + ex.Message + Environment.NewLine;
                 return false;
             }
         }
@@ -154,7 +154,7 @@ namespace ObneTra
                 }
                 catch (System.Exception ex)
                 {
-                    error = error + ex.Message.ToString() + Environment.NewLine;
+                    error = error + ex.Message + Environment.NewLine;
                     return false;
                 }
             }
@@ -180,7 +180,7 @@ namespace ObneTra
             }
             catch (System.Exception ex)
             {
-                error = error + ex.Message.ToString() + Environment.NewLine;
+                error = error + ex.Message + Environment.NewLine;
                 return false;
             }
         }
@@ -204,7 +204,7 @@ namespace ObneTra
             }
             catch (System.Exception ex)
             {
-                error = error + ex.Message.ToString() + Environment.NewLine;
+                error = error + ex.Message + Environment.NewLine;
                 return false;
             }
         }
@@ -228,7 +228,7 @@ namespace ObneTra
             }
             catch (System.Exception ex)
             {
-                error = error + ex.Message.ToString() + Environment.NewLine;
+                error = error + ex.Message + Environment.NewLine;
                 return false;
             }
         }
@@ -252,7 +252,7 @@ namespace ObneTra
             }
             catch (System.Exception ex)
             {
-                error = error + ex.Message.ToString() + Environment.NewLine;
+                error = error + ex.Message + Environment.NewLine;
                 return false;
             }
         }
@@ -338,12 +338,12 @@ namespace ObneTra
             }
             catch (InvalidOperationException ex)
             {
-                error = error + ex.Message.ToString() + Environment.NewLine;
+                error = error + ex.Message + Environment.NewLine;
                 return false;
             }
             catch (Exception ex)
             {
-                error = error + ex.Message.ToString() + Environment.NewLine;
+                error = error + ex.Message + Environment.NewLine;
                 return false;
             }
         }
@@ -367,12 +367,12 @@ namespace ObneTra
             }
             catch (InvalidOperationException ex)
             {
-                error = error + ex.Message.ToString() + Environment.NewLine;
+                error = error + ex.Message + Environment.NewLine;
                 return false;
             }
             catch (Exception ex)
             {
-                error = error + ex.Message.ToString() + Environment.NewLine;
+                error = error + ex.Message + Environment.NewLine;
                 return false;
             }
         }
@@ -396,12 +396,12 @@ namespace ObneTra
             }
             catch (InvalidOperationException ex)
             {
-                error = error + ex.Message.ToString() + Environment.NewLine;
+                error = error + ex.Message + Environment.NewLine;
                 return false;
             }
             catch (Exception ex)
             {
-                error = error + ex.Message.ToString() + Environment.NewLine;
+                error = error + ex.Message + Environment.NewLine;
                 return false;
             }
         }
@@ -425,12 +425,12 @@ namespace ObneTra
             }
             catch (InvalidOperationException ex)
             {
-                error = error + ex.Message.ToString() + Environment.NewLine;
+                error = error + ex.Message + Environment.NewLine;
                 return false;
             }
             catch (Exception ex)
             {
-                error = error + ex.Message.ToString() + Environment.NewLine;
+                error = error + ex.Message + Environment.NewLine;
                 return false;
             }
         }

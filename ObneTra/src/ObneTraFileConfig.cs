@@ -1,13 +1,6 @@
-using Sharp7;
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
-using System.IO.Ports;
-using System.Net.Sockets;
-using System.Runtime.CompilerServices;
-using System.Threading;
-using System.Web;
 using System.Xml;
 
 namespace ObneTra
@@ -41,20 +34,16 @@ namespace ObneTra
             torvolorPasswordCriptata = "";
             torvolorUser = "";
             baseCompany = "";
-            string scelta = "";
             //Inizializzo stringa che contiene il nome del path dove ci troverà il file di configurazione
-            string basePath = null;
-            basePath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
-            string fileDir = basePath;
+            string basePath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
 
             // Controllo sull'esistenza della directory, e crea la directory dove inserire i dati.
-            string appDir = Path.Combine(fileDir, "Bralarex");
+            string appDir = Path.Combine(basePath, "Bralarex");
             if (!Directory.Exists(appDir))
             {
                 Directory.CreateDirectory(appDir);
             }
             appDir = Path.Combine(appDir, appName);
-            scelta = appDir;
             if (!Directory.Exists(appDir))
             {
                 Directory.CreateDirectory(appDir);
@@ -143,7 +132,7 @@ namespace ObneTra
                 {
                     try
                     {
-                        valore = node.Attributes["value"].Value.ToString();
+                        valore = node.Attributes["value"].Value;
                     }
                     catch
                     {
@@ -191,7 +180,7 @@ namespace ObneTra
                         {
                             try
                             {
-                                valore = subnode.Attributes["value"].Value.ToString();
+                                valore = subnode.Attributes["value"].Value;
                             }
                             catch
                             {
@@ -206,7 +195,7 @@ namespace ObneTra
                 {
                     try
                     {
-                        valore = node.Attributes["value"].Value.ToString();
+                        valore = node.Attributes["value"].Value;
                     }
                     catch
                     {
@@ -220,7 +209,7 @@ namespace ObneTra
                 {
                     try
                     {
-                        valore = node.Attributes["value"].Value.ToString();
+                        valore = node.Attributes["value"].Value;
                     }
                     catch
                     {
@@ -235,7 +224,7 @@ namespace ObneTra
                     //username
                     try
                     {
-                        valore = node.Attributes["username"].Value.ToString();
+                        valore = node.Attributes["username"].Value;
                     }
                     catch
                     {
@@ -243,12 +232,12 @@ namespace ObneTra
                     }
                     if (valore.Length > 0)
                     {
-                        torvolorUser = Convert.ToString(valore);
+                        torvolorUser = valore;
                     }
                     //password
                     try
                     {
-                        valore = node.Attributes["pwd"].Value.ToString();
+                        valore = node.Attributes["pwd"].Value;
                     }
                     catch
                     {
@@ -256,13 +245,13 @@ namespace ObneTra
                     }
                     if (valore.Length > 0)
                     {
-                        torvolorPasswordCriptata = Convert.ToString(valore);
+                        torvolorPasswordCriptata = valore;
                         torvolorPassword = CriptaObneTra.DecryptString(torvolorPasswordCriptata);
                     }
                     //company
                     try
                     {
-                        valore = node.Attributes["company"].Value.ToString();
+                        valore = node.Attributes["company"].Value;
                     }
                     catch
                     {
@@ -270,7 +259,7 @@ namespace ObneTra
                     }
                     if (valore.Length > 0)
                     {
-                        baseCompany = Convert.ToString(valore);
+                        baseCompany = valore;
                     }
                 }
 
@@ -280,7 +269,7 @@ namespace ObneTra
                     //name
                     try
                     {
-                        valore = node.Attributes["name"].Value.ToString();
+                        valore = node.Attributes["name"].Value;
                     }
                     catch
                     {
@@ -288,7 +277,7 @@ namespace ObneTra
                     }
                     if (valore.Length > 0)
                     {
-                        HubIoTName = Convert.ToString(valore);
+                        HubIoTName = valore;
                     }
                 }
 
@@ -300,11 +289,11 @@ namespace ObneTra
                         valore = "";
                         if (subnode.Name == "Server")
                         {
-                            myServer = new MtConnectServer(); ;
+                            myServer = new MtConnectServer();
                             //counter
                             try
                             {
-                                valore = subnode.Attributes["counter"].Value.ToString();
+                                valore = subnode.Attributes["counter"].Value;
                             }
                             catch
                             {
@@ -318,7 +307,7 @@ namespace ObneTra
                             //name
                             try
                             {
-                                valore = subnode.Attributes["name"].Value.ToString();
+                                valore = subnode.Attributes["name"].Value;
                             }
                             catch
                             {
@@ -332,7 +321,7 @@ namespace ObneTra
                             //address
                             try
                             {
-                                valore = subnode.Attributes["address"].Value.ToString();
+                                valore = subnode.Attributes["address"].Value;
                             }
                             catch
                             {
@@ -346,7 +335,7 @@ namespace ObneTra
                             //webaddress
                             try
                             {
-                                valore = subnode.Attributes["webaddress"].Value.ToString();
+                                valore = subnode.Attributes["webaddress"].Value;
                             }
                             catch
                             {
@@ -360,7 +349,7 @@ namespace ObneTra
                             //port
                             try
                             {
-                                valore = subnode.Attributes["port"].Value.ToString();
+                                valore = subnode.Attributes["port"].Value;
                             }
                             catch
                             {
@@ -374,7 +363,7 @@ namespace ObneTra
                             //versio_mtconnect
                             try
                             {
-                                valore = subnode.Attributes["versionMtConnect"].Value.ToString();
+                                valore = subnode.Attributes["versionMtConnect"].Value;
                             }
                             catch
                             {
@@ -398,11 +387,11 @@ namespace ObneTra
                         valore = "";
                         if (subnode.Name == "Server")
                         {
-                            myServerFanuc = new MtConnectServerFanuc(); ;
+                            myServerFanuc = new MtConnectServerFanuc();
                             //counter
                             try
                             {
-                                valore = subnode.Attributes["counter"].Value.ToString();
+                                valore = subnode.Attributes["counter"].Value;
                             }
                             catch
                             {
@@ -416,7 +405,7 @@ namespace ObneTra
                             //name
                             try
                             {
-                                valore = subnode.Attributes["name"].Value.ToString();
+                                valore = subnode.Attributes["name"].Value;
                             }
                             catch
                             {
@@ -430,7 +419,7 @@ namespace ObneTra
                             //host
                             try
                             {
-                                valore = subnode.Attributes["host"].Value.ToString();
+                                valore = subnode.Attributes["host"].Value;
                             }
                             catch
                             {
@@ -444,7 +433,7 @@ namespace ObneTra
                             //port
                             try
                             {
-                                valore = subnode.Attributes["port"].Value.ToString();
+                                valore = subnode.Attributes["port"].Value;
                             }
                             catch
                             {
@@ -648,25 +637,22 @@ namespace ObneTra
         //Metodo che aggiorna il file di configurazione comune a tutti gli utenti
         public virtual void AggiornaFileConfigXmlAzienda()
         {
-            if (this != null)
+            // Crea il nuovo file accanto al vecchio, che resta se la creazione non riesce
+            string file_nuovo = file_config_app_xml + ".new";
+            CreaFileConfigXml(file_nuovo);
+            try
             {
-                // Crea il nuovo file accanto al vecchio, che resta se la creazione non riesce
-                string file_nuovo = file_config_app_xml + ".new";
-                CreaFileConfigXml(file_nuovo);
-                try
-                {
-                    // Cancella il file di configurazione
-                    if (File.Exists(file_config_app_xml))
-                        File.Delete(file_config_app_xml);
-                }
-                catch
-                {
-                }
-                finally
-                {
-                    // Mette al suo posto il file appena creato
-                    File.Move(file_nuovo, file_config_app_xml);
-                }
+                // Cancella il file di configurazione
+                if (File.Exists(file_config_app_xml))
+                    File.Delete(file_config_app_xml);
+            }
+            catch
+            {
+            }
+            finally
+            {
+                // Mette al suo posto il file appena creato
+                File.Move(file_nuovo, file_config_app_xml);
             }
         } // Fine metodo AggiornaFileConfigXml
     } // classe ObneTraFileConfig

@@ -1,5 +1,3 @@
-using System.Net.Sockets;
-
 namespace Sharp7
 {
     public class SymbolTableRecord
