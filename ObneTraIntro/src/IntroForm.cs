@@ -33,7 +33,6 @@ namespace ObneTra
             // Gives a culture name such as "en-US"; the switch below compares it exactly, so
             // "en-GB" or "it-CH" match no case.
             string lingua = Thread.CurrentThread.CurrentUICulture.ToString();
-            var nomelingua = "";
 
             // default inglese
             txt1.Text =
@@ -70,7 +69,6 @@ namespace ObneTra
                 // This branch writes the same texts as the defaults, so an edit to the English
                 // wording has to be made in both places.
                 case "en-US":
-                    nomelingua = "English";
                     txt1.Text =
 "'Bralarex Mtconnect Service Agent'  Allows interrogation of CNC / PLC machines " +
 " equipped with Mtconnect protocol in order to " +
@@ -104,8 +102,6 @@ namespace ObneTra
 
                 // Only exact "it-IT" gets the Italian texts.
                 case "it-IT":
-                    nomelingua = "Italian";
-
                     txt1.Text =
 "'Bralarex Mtconnect Service Agent' " +
 "Consente l'interrogazione delle macchine " +

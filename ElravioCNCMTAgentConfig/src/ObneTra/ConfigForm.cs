@@ -47,7 +47,7 @@ namespace ObneTra
             {
                 // With false, DeleteValue does not throw when the value is absent.
                 if (chkAutomaticStart.Checked)
-                    rkApp.SetValue(appName, Application.ExecutablePath.ToString());
+                    rkApp.SetValue(appName, Application.ExecutablePath);
                 else
                     rkApp.DeleteValue(appName, false);
             }
